@@ -1,6 +1,5 @@
 using System.Net;
 using System.Net.Http;
-using System.Reflection;
 using System.Text;
 using Xunit;
 
@@ -14,7 +13,7 @@ public class JsonHandTests {
             t.Result.Response.OutputStream.Write(Encoding.UTF8.GetBytes(config));
             t.Result.Response.Close();
         });
-        typeof(JsonHand).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(new JsonHand(), null);
+        typeof(JsonHand).Assembly.EntryPoint.Invoke(null, null);
         listener.Close();
     }
 
