@@ -60,6 +60,7 @@ public class JsonHand : MonoBehaviour {
         {
             Debug.Log("WWW Error: " + www.error);
         }
+        www.Dispose();
     }
 
 	

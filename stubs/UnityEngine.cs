@@ -15,6 +15,7 @@ namespace UnityEngine {
     public class WWW {
         public string text, error;
         public string data { get { return text; } }
+        public void Dispose() { }
         public WWW(string url) {
             try { text = new HttpClient().GetStringAsync(url).Result; }
             catch (System.Exception e) { error = e.GetBaseException().Message; }
